@@ -15,8 +15,8 @@ namespace Beltaro.Zenratix.WebAPI
             set { _additionalInfo = value; }
         }
 
-        private List<Item> _items;
-        public List<Item> Items
+        private List<ItemQueryEcommerce> _items;
+        public List<ItemQueryEcommerce> Items
         {
             get { return _items; }
             set { _items = value; }
