@@ -21,10 +21,9 @@ namespace TokenServer
                 int colon = args[i].IndexOf(':');
                 users[args[i].Substring(0, colon)] = args[i].Substring(colon + 1);
             }
-            var listener = Start(args[0], int.Parse(args[1]), users);
+            Start(args[0], int.Parse(args[1]), users);
             Console.WriteLine("Serving {0}Token", args[0]);
-            while (listener.IsListening)
-                System.Threading.Thread.Sleep(1000);
+            System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
         }
 
         /// <summary>
@@ -50,11 +49,10 @@ namespace TokenServer
 
         private static void Answer(HttpListenerContext context, int lifetimeInSeconds, IDictionary<string, string> users)
         {
-            JObject body;
+            JObject body = new JObject();
             if (context.Request.HttpMethod != "POST" || context.Request.Url.AbsolutePath != "/Token")
             {
                 context.Response.StatusCode = 404;
-                body = new JObject();
             }
             else
             {
@@ -74,7 +72,6 @@ namespace TokenServer
                 {
                     DateTime issued = DateTime.Now;
                     DateTime expires = issued.AddSeconds(lifetimeInSeconds);
-                    body = new JObject();
                     body["access_token"] = Convert.ToBase64String(Guid.NewGuid().ToByteArray());
                     body["token_type"] = "bearer";
                     body["expires_in"] = lifetimeInSeconds;
@@ -87,7 +84,6 @@ namespace TokenServer
                 else
                 {
                     context.Response.StatusCode = 400;
-                    body = new JObject();
                     body["error"] = "invalid_grant";
                     body["error_description"] = "The user name or password is incorrect.";
                 }
