@@ -32,8 +32,11 @@ namespace Beltaro.Zenratix.WebAPI
 			if (current == null)
 				throw new Exception("Não foi possível gravar no registro.");
 
-			current.SetValue(registry, value);
-			current.Flush();
+			using (current)
+			{
+				current.SetValue(registry, value);
+				current.Flush();
+			}
 		}
 
 		/// <summary>
@@ -52,7 +55,8 @@ namespace Beltaro.Zenratix.WebAPI
 
 			// A missing value yields "", and ToString turns non-string values such as numbers into
 			// text.
-			return current.GetValue(registry, "").ToString();
+			using (current)
+				return current.GetValue(registry, "").ToString();
 		}
 
 		/// <summary>
@@ -66,7 +70,8 @@ namespace Beltaro.Zenratix.WebAPI
 			// A missing key gives an empty list, never null.
 			if (current == null)
 				return new List<string>();
-			return current.GetValueNames().ToList();
+			using (current)
+				return current.GetValueNames().ToList();
 		}
 
 		/// <summary>
@@ -79,10 +84,9 @@ namespace Beltaro.Zenratix.WebAPI
 			// runs.
 			try
 			{
-				RegistryKey current = Registry.CurrentUser.OpenSubKey(@"Software\Beltaro Sistemas\Beltaro OmniPOS\" + key, RegistryKeyPermissionCheck.ReadWriteSubTree);
-
-				foreach (string name in current.GetValueNames())
-					current.DeleteValue(name);
+				using (RegistryKey current = Registry.CurrentUser.OpenSubKey(@"Software\Beltaro Sistemas\Beltaro OmniPOS\" + key, RegistryKeyPermissionCheck.ReadWriteSubTree))
+					foreach (string name in current.GetValueNames())
+						current.DeleteValue(name);
 			}
 			catch { }
 
@@ -101,11 +105,12 @@ namespace Beltaro.Zenratix.WebAPI
 			RegistryKey current = Registry.CurrentUser.OpenSubKey(@"Software\Beltaro Sistemas\Beltaro OmniPOS\" + key, RegistryKeyPermissionCheck.ReadWriteSubTree);
 
 			if (current != null)
-			{
-				// False makes an absent value a no-op instead of an exception.
-				current.DeleteValue(value, false);
-				Registry.CurrentUser.Flush();
-			}
+				using (current)
+				{
+					// False makes an absent value a no-op instead of an exception.
+					current.DeleteValue(value, false);
+					Registry.CurrentUser.Flush();
+				}
 		}
 		#endregion
 
@@ -123,7 +128,8 @@ namespace Beltaro.Zenratix.WebAPI
 			if (current == null)
 				return "";
 
-			return current.GetValue(registry, "").ToString();
+			using (current)
+				return current.GetValue(registry, "").ToString();
 		}
 		#endregion
 	}
