@@ -62,7 +62,7 @@ namespace TokenServer
                     {
                         string[] parts = pair.Split(new[] { '=' }, 2);
                         if (parts.Length == 2)
-                            form[Decode(parts[0])] = Decode(parts[1]);
+                            form[WebUtility.UrlDecode(parts[0])] = WebUtility.UrlDecode(parts[1]);
                     }
 
                 string user, password, expected;
@@ -94,11 +94,6 @@ namespace TokenServer
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();
-        }
-
-        private static string Decode(string value)
-        {
-            return Uri.UnescapeDataString(value.Replace('+', ' '));
         }
     }
 }
