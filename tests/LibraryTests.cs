@@ -41,12 +41,13 @@ namespace Tests
         [Fact]
         public void RegistryToolsReadsTheMachine()
         {
-            string path = @"Software\Beltaro Sistemas\Beltaro OmniPOS\Tests-" + Guid.NewGuid().ToString("N");
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(path))
-                key.SetValue("Servidor", "loja-01");
+            string key = "Tests-" + Guid.NewGuid().ToString("N");
+            string path = @"Software\Beltaro Sistemas\Beltaro OmniPOS\" + key;
+            using (RegistryKey machine = Registry.LocalMachine.CreateSubKey(path))
+                machine.SetValue("Servidor", "loja-01");
             try
             {
-                Assert.Equal("loja-01", RegistryTools.LocalMachineReadValue(path.Substring(path.LastIndexOf('\\') + 1), "Servidor"));
+                Assert.Equal("loja-01", RegistryTools.LocalMachineReadValue(key, "Servidor"));
             }
             finally
             {
