@@ -75,7 +75,7 @@ namespace Beltaro.Zenratix.WebAPI
                 // The stored token is reused only when one exists, its UserName equals this user
                 // and its ExpiresDateTime is still ahead. In every other case a new token is
                 // fetched.
-                if (result == null || (result.UserName != this.UserName || (result != null ? result.ExpiresDateTime.Value : DateTime.Now) < DateTime.Now))
+                if (result == null || result.UserName != this.UserName || result.ExpiresDateTime.Value < DateTime.Now)
                 {
                     // The old token is removed before asking, so a failed request leaves none
                     // behind and the next call asks again.
