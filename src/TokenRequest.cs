@@ -139,9 +139,8 @@ namespace Beltaro.Zenratix.WebAPI
 
         private TokenResponse LoadToken()
         {
-            string token = string.Empty;
             // Reads the value Token under the key Zenratix of the current user.
-            token = RegistryTools.CurrentUserReadValue("Zenratix", "Token");
+            string token = RegistryTools.CurrentUserReadValue("Zenratix", "Token");
             return Newtonsoft.Json.JsonConvert.DeserializeObject<TokenResponse>(token);
         }
 
