@@ -39,15 +39,15 @@ namespace Beltaro.Zenratix.WebAPI
         }
 
         /// <summary>
-        /// baseAddresss must be an absolute URI and requestTimeoutInSeconds must be positive. Bad
+        /// baseAddress must be an absolute URI and requestTimeoutInSeconds must be positive. Bad
         /// values surface only when RequestToken runs, as a failed result.
         /// </summary>
-        public TokenRequest(string userName, string password, string grantType, string baseAddresss, int requestTimeoutInSeconds)
+        public TokenRequest(string userName, string password, string grantType, string baseAddress, int requestTimeoutInSeconds)
         {
             UserName = userName;
             Password = password;
             GrantType = grantType;
-            BaseAddress = baseAddresss;
+            BaseAddress = baseAddress;
             RequestTimeoutInSeconds = requestTimeoutInSeconds;
         }
 
