@@ -7,8 +7,8 @@ namespace Beltaro.Zenratix.WebAPI
     {
         public static string RemoveSSL(string baseAddress)
         {
-            var indexOf = baseAddress.IndexOf(":");
-            if (baseAddress.Contains("localhost") && baseAddress.Substring(indexOf - 1, 1) == "s") baseAddress = baseAddress.Remove(indexOf - 1, 1);
+            var colon = baseAddress.IndexOf(":");
+            if (baseAddress.Contains("localhost") && baseAddress.Substring(colon - 1, 1) == "s") baseAddress = baseAddress.Remove(colon - 1, 1);
             return baseAddress;
         }
     }
