@@ -61,11 +61,11 @@ namespace Beltaro.Zenratix.WebAPI
         /// <summary>
         /// False when absent. Nothing here ensures that only one entry of a list is selected.
         /// </summary>
-        private bool _IndicaSelecionada;
+        private bool _indicaSelecionada;
         public bool IndicaSelecionada
         {
-            get { return _IndicaSelecionada; }
-            set { _IndicaSelecionada = value; }
+            get { return _indicaSelecionada; }
+            set { _indicaSelecionada = value; }
         }
     }
 }
